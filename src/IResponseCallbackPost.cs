@@ -1,0 +1,15 @@
+namespace Swagger
+{
+/// <summary>
+/// Reply to a callback post; check error before trusting results.
+/// </summary>
+public class IResponseCallbackPost
+{
+public bool error { get; set; }
+public string error_message { get; set; }
+public int error_code { get; set; }
+public bool results { get; set; }
+public bool mocked { get; set; }
+public int execution_time { get; set; }
+}
+}

@@ -1,0 +1,14 @@
+namespace Swagger
+{
+/// <summary>
+/// Has no results member, so the fetched question is not kept.
+/// </summary>
+public class IResponseQuestionGet
+{
+public bool error { get; set; }
+public string error_message { get; set; }
+public int error_code { get; set; }
+public bool mocked { get; set; }
+public int execution_time { get; set; }
+}
+}

@@ -1,0 +1,33 @@
+using Newtonsoft.Json;
+
+namespace Swagger
+{
+	/// <summary>
+	/// Response to adding a user; the public property names match the JSON keys, so renaming one
+	/// stops Json.NET from filling it.
+	/// </summary>
+	public class IResponseUserAdd
+	{
+		private bool _error;
+
+		private string _error_message;
+
+		private int _error_code;
+
+		private bool _results;
+
+		private bool _mocked;
+
+		private int _execution_time;
+
+		public bool error { get { return _error; } set { _error = value; } }
+		public string error_message { get { return _error_message; } set { _error_message = value; } }
+		public int error_code { get { return _error_code; } set { _error_code = value; } }
+		/// <summary>
+		/// Only a true or false outcome comes back here, with no user record.
+		/// </summary>
+		public bool results { get { return _results; } set { _results = value; } }
+		public bool mocked { get { return _mocked; } set { _mocked = value; } }
+		public int execution_time { get { return _execution_time; } set { _execution_time = value; } }
+	}
+}

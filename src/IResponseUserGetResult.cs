@@ -1,0 +1,26 @@
+using Newtonsoft.Json;
+
+namespace Swagger
+{
+	/// <summary>
+	/// Same shape as IResponseUserGetAllResult, but nothing shown here refers to this type.
+	/// </summary>
+	public class IResponseUserGetResult
+	{
+		private string __id;
+
+		private string _facebookId;
+
+		private string _first_name;
+
+		private string _name;
+
+		private string _email;
+
+		public string _id { get { return __id; } set { __id = value; } }
+		public string facebookId { get { return _facebookId; } set { _facebookId = value; } }
+		public string first_name { get { return _first_name; } set { _first_name = value; } }
+		public string name { get { return _name; } set { _name = value; } }
+		public string email { get { return _email; } set { _email = value; } }
+	}
+}

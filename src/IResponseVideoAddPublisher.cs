@@ -1,0 +1,23 @@
+using Newtonsoft.Json;
+
+namespace Swagger
+{
+	/// <summary>
+	/// Publisher details; unlike the user result types, it has no _id.
+	/// </summary>
+	public class IResponseVideoAddPublisher
+	{
+		private string _facebookId;
+
+		private string _first_name;
+
+		private string _name;
+
+		private string _email;
+
+		public string facebookId { get { return _facebookId; } set { _facebookId = value; } }
+		public string first_name { get { return _first_name; } set { _first_name = value; } }
+		public string name { get { return _name; } set { _name = value; } }
+		public string email { get { return _email; } set { _email = value; } }
+	}
+}
