@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
-using Microsoft.Runtime.CompilerServices;
 namespace Swagger
 {
     /// <summary>
