@@ -150,25 +150,23 @@ namespace Swagger
     public async static Task<T> DeleteRaw<T>(string url, string content, string contentType = "application/json")
     {
       HttpWebRequest request = CreateBaseRequest("DELETE", url, contentType);
+      byte[] byteArray = System.Text.Encoding.UTF8.GetBytes(content);
 
-      // The content argument is not written to the request; only the URL and headers reach the
-      // server.
+      using (Stream postStream = await request.GetRequestStreamAsync())
+      {
+        await postStream.WriteAsync(byteArray, 0, byteArray.Length);
+      }
+
       string responseValue = await GetResponse(request);
       T ApiResponse = JsonConvert.DeserializeObject<T>(responseValue);
 
       return ApiResponse;
     }
 
-    public async static Task<T> DeleteForm<T>(string url, Dictionary<string, string> content, string contentType = "application/json")
+    public async static Task<T> DeleteForm<T>(string url, Dictionary<string, string> content, string contentType = "application/x-www-form-urlencoded")
     {
-      HttpWebRequest request = CreateBaseRequest("DELETE", url, contentType);
-
-      // The form dictionary is not encoded or sent, and the contentType default is JSON rather
-      // than form encoding.
-      string responseValue = await GetResponse(request);
-      T ApiResponse = JsonConvert.DeserializeObject<T>(responseValue);
-
-      return ApiResponse;
+      // The form is encoded as PostForm encodes it and sent as the body.
+      return await DeleteRaw<T>(url, content.ToQueryString(), contentType);
     }
 
     public static HttpWebRequest CreateBaseRequest(string method, string url, string contentType = "application/json")

@@ -1,9 +1,12 @@
+using System.Collections.Generic;
+
 namespace Swagger
 {
 /// <summary>
-/// Has no members, so deserializing into it keeps none of the report's fields.
+/// The encoding report sent to the callback route: one output for each encoded format.
 /// </summary>
 public class IRequestVideoCallback
 {
+public List<IRequestCallbackOutput> outputs { get; set; }
 }
 }

@@ -11,7 +11,13 @@ namespace Swagger
 
 		private string _status;
 
+		private IResponseVideoAddPublisher _publisher;
+
+		private IResponseVideoAddQuestion _question;
+
 		public string _id { get { return __id; } set { __id = value; } }
 		public string status { get { return _status; } set { _status = value; } }
+		public IResponseVideoAddPublisher publisher { get { return _publisher; } set { _publisher = value; } }
+		public IResponseVideoAddQuestion question { get { return _question; } set { _question = value; } }
 	}
 }

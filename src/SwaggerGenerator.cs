@@ -263,6 +263,20 @@ namespace Swagger
             get {return this.formatsValue;}
             set {this.formatsValue = value;}
         }
+        
+        private IResponseVideoGetPublisher publisherValue;
+        public IResponseVideoGetPublisher publisher
+        {
+            get {return this.publisherValue;}
+            set {this.publisherValue = value;}
+        }
+        
+        private IResponseVideoGetQuestion questionValue;
+        public IResponseVideoGetQuestion question
+        {
+            get {return this.questionValue;}
+            set {this.questionValue = value;}
+        }
     }
     
     public class IResponseVideoGetThumbnails

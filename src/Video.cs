@@ -46,10 +46,13 @@ public class Video
     // create path and map variables
     var path = "api/v1/video";
     
-    // Only this one field is sent in the form body; the other arguments are not added to it.
     var formParams = new Dictionary<String, String>();
 
     // form params
+    formParams.Add("videoRequestUrl", videoRequestUrl);
+    formParams.Add("width", width.ToString());
+    formParams.Add("height", height.ToString());
+    formParams.Add("questionIdRequest", questionIdRequest);
     formParams.Add("userFacebookIdRequest", userFacebookIdRequest);
 
     // make the HTTP request
