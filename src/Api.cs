@@ -47,8 +47,10 @@ namespace Swagger
 
       try
       {
-        Stream postStream = await request.GetRequestStreamAsync();
-        await postStream.WriteAsync(byteArray, 0, byteArray.Length);
+        using (Stream postStream = await request.GetRequestStreamAsync())
+        {
+          await postStream.WriteAsync(byteArray, 0, byteArray.Length);
+        }
       }
       catch (System.Exception e)
       {
@@ -68,8 +70,10 @@ namespace Swagger
 
       try
       {
-        Stream postStream = await request.GetRequestStreamAsync();
-        await postStream.WriteAsync(byteArray, 0, byteArray.Length);
+        using (Stream postStream = await request.GetRequestStreamAsync())
+        {
+          await postStream.WriteAsync(byteArray, 0, byteArray.Length);
+        }
       }
       catch (System.Exception e)
       {
@@ -113,8 +117,10 @@ namespace Swagger
 
       try
       {
-        Stream postStream = await request.GetRequestStreamAsync();
-        await postStream.WriteAsync(byteArray, 0, byteArray.Length);
+        using (Stream postStream = await request.GetRequestStreamAsync())
+        {
+          await postStream.WriteAsync(byteArray, 0, byteArray.Length);
+        }
       }
       catch (System.Exception e)
       {
@@ -177,9 +183,8 @@ namespace Swagger
       request = addHeaders(request);
       request.Method = method;
       request.ContentType = contentType;
-      // Accept is set to the same value as ContentType, so a form post also advertises form
-      // encoding as the accepted reply type while the reply is still parsed as JSON.
-      request.Accept = contentType;
+      // Every reply is parsed as JSON, whatever the request's ContentType.
+      request.Accept = "application/json";
 
       return request;
     }
@@ -189,13 +194,15 @@ namespace Swagger
       try
       {
         // Non-success status codes surface as a WebException thrown from here to the caller.
-        HttpWebResponse response = (HttpWebResponse)await request.GetResponseAsync();
-        Stream responseStream = response.GetResponseStream();
-        StreamReader reader = new StreamReader(responseStream);
-        // The whole body is read into one string before any JSON parsing, so large replies are
-        // held fully in memory.
-        string responseValue = reader.ReadToEnd();
-        return responseValue;
+        using (HttpWebResponse response = (HttpWebResponse)await request.GetResponseAsync())
+        using (Stream responseStream = response.GetResponseStream())
+        using (StreamReader reader = new StreamReader(responseStream))
+        {
+          // The whole body is read into one string before any JSON parsing, so large replies are
+          // held fully in memory.
+          string responseValue = reader.ReadToEnd();
+          return responseValue;
+        }
       }
       catch (WebException e)
       {

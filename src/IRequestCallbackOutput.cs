@@ -28,10 +28,9 @@ public int height { get; set; }
 public string id { get; set; }
 public string primary_upload_error_link { get; set; }
 /// <summary>
-/// An int holds sizes only up to about 2 GB; a larger value in the report makes deserialization
-/// fail.
+/// A long, so a report of an output over 2 GB is read.
 /// </summary>
-public int file_size_in_bytes { get; set; }
+public long file_size_in_bytes { get; set; }
 public int audio_bitrate_in_kbps { get; set; }
 /// <summary>
 /// Left null when the report carries no thumbnails key.

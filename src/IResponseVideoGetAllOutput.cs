@@ -58,10 +58,9 @@ namespace Swagger
 		private string _primary_upload_error_link;
 
 		/// <summary>
-		/// As an int this size tops out at 2147483647 bytes, about 2 GiB, and larger values fail to
-		/// convert.
+		/// A long, so sizes over 2 GiB convert.
 		/// </summary>
-		private int _file_size_in_bytes;
+		private long _file_size_in_bytes;
 
 		private int _audio_bitrate_in_kbps;
 
@@ -89,7 +88,7 @@ namespace Swagger
 		public int height { get { return _height; } set { _height = value; } }
 		public string id { get { return _id; } set { _id = value; } }
 		public string primary_upload_error_link { get { return _primary_upload_error_link; } set { _primary_upload_error_link = value; } }
-		public int file_size_in_bytes { get { return _file_size_in_bytes; } set { _file_size_in_bytes = value; } }
+		public long file_size_in_bytes { get { return _file_size_in_bytes; } set { _file_size_in_bytes = value; } }
 		public int audio_bitrate_in_kbps { get { return _audio_bitrate_in_kbps; } set { _audio_bitrate_in_kbps = value; } }
 		public List<IResponseVideoGetAllThumbnails> thumbnails { get { return _thumbnails; } set { _thumbnails = value; } }
 	}

@@ -159,12 +159,12 @@ namespace Swagger
             set {this.primaryUploadErrorLink = value;}
         }
         
-        private int fileSizeInBytes;
+        private long fileSizeInBytes;
         /// <summary>
-        /// Bytes as an int. A missing key leaves 0, the same as an empty file, so zero alone does
-        /// not show whether the size was reported.
+        /// Bytes as a long, so outputs over 2 GiB are read. A missing key leaves 0, the same as an
+        /// empty file, so zero alone does not show whether the size was reported.
         /// </summary>
-        public int file_size_in_bytes
+        public long file_size_in_bytes
         {
             get {return this.fileSizeInBytes;}
             set {this.fileSizeInBytes = value;}

@@ -60,7 +60,7 @@ public class VideoTests
         {
             outputs = new List<IRequestCallbackOutput>
             {
-                new IRequestCallbackOutput { id = "1", label = "mp4", state = "finished", url = "http://cdn.example/clip-640.mp4", width = 640, height = 480, duration_in_ms = 90000, md5_checksum = "abc", thumbnails = new List<IRequestVideoCallbackThumbnail> { thumbnail } },
+                new IRequestCallbackOutput { id = "1", label = "mp4", state = "finished", url = "http://cdn.example/clip-640.mp4", width = 640, height = 480, duration_in_ms = 90000, md5_checksum = "abc", file_size_in_bytes = 3221225472, thumbnails = new List<IRequestVideoCallbackThumbnail> { thumbnail } },
                 new IRequestCallbackOutput { id = "2", label = "webm", state = "finished", url = "http://cdn.example/clip-320.webm", width = 320, height = 240 }
             }
         };
@@ -69,10 +69,11 @@ public class VideoTests
         Assert.Equal("finished", finished.status);
         Assert.Equal(new[] { "mp4", "webm" }, finished.formats.Select(f => f.label));
         var first = finished.formats[0];
-        Assert.Equal(new object[] { "http://cdn.example/clip-640.mp4", 640, 480, 90000, "abc" }, new object[] { first.url, first.width, first.height, first.duration_in_ms, first.md5_checksum });
+        Assert.Equal(new object[] { "http://cdn.example/clip-640.mp4", 640, 480, 90000, "abc", 3221225472L }, new object[] { first.url, first.width, first.height, first.duration_in_ms, first.md5_checksum, first.file_size_in_bytes });
         var image = first.thumbnails.Single().images.Single();
         Assert.Equal(new object[] { "poster", "640x480", "http://cdn.example/poster.png", 2048 }, new object[] { first.thumbnails[0].label, image.dimensions, image.url, image.file_size_bytes });
         Assert.Equal(2, (await Video.get(id)).results.formats.Count);
+        Assert.Equal(3221225472L, (await Video.getAll()).results.Single(v => v._id == id).formats[0].file_size_in_bytes);
 
         report.outputs[1].state = "failed";
         Assert.Equal("failed", (await Video.callback(id, report)).results.status);
