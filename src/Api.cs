@@ -58,9 +58,7 @@ namespace Swagger
       }
 
       string responseValue = await GetResponse(request);
-      T ApiResponse = JsonConvert.DeserializeObject<T>(responseValue);
-
-      return ApiResponse;
+      return JsonConvert.DeserializeObject<T>(responseValue);
     }
 
     public async static Task<T> PostForm<T>(string url, Dictionary<string, string> content, string contentType = "application/x-www-form-urlencoded")
@@ -81,9 +79,7 @@ namespace Swagger
       }
 
       string responseValue = await GetResponse(request);
-      T ApiResponse = JsonConvert.DeserializeObject<T>(responseValue);
-
-      return ApiResponse;
+      return JsonConvert.DeserializeObject<T>(responseValue);
     }
 
     public async static Task<T> PostRaw<T>(string url, string content, string contentType = "application/json")
@@ -105,9 +101,7 @@ namespace Swagger
       }
 
       string responseValue = await GetResponse(request);
-      T ApiResponse = JsonConvert.DeserializeObject<T>(responseValue);
-
-      return ApiResponse;
+      return JsonConvert.DeserializeObject<T>(responseValue);
     }
 
     public async static Task<T> PutRaw<T>(string url, string content, string contentType = "application/json")
@@ -128,9 +122,7 @@ namespace Swagger
       }
 
       string responseValue = await GetResponse(request);
-      T ApiResponse = JsonConvert.DeserializeObject<T>(responseValue);
-
-      return ApiResponse;
+      return JsonConvert.DeserializeObject<T>(responseValue);
     }
 
     public async static Task<T> Get<T>(string url, string contentType = "application/json")
@@ -138,9 +130,7 @@ namespace Swagger
       HttpWebRequest request = CreateBaseRequest("GET", url, contentType);
 
       string responseValue = await GetResponse(request);
-      T ApiResponse = JsonConvert.DeserializeObject<T>(responseValue);
-
-      return ApiResponse;
+      return JsonConvert.DeserializeObject<T>(responseValue);
     }
 
     public async static Task<T> Delete<T>(string url, string contentType = "application/json")
@@ -148,9 +138,7 @@ namespace Swagger
       HttpWebRequest request = CreateBaseRequest("DELETE", url, contentType);
 
       string responseValue = await GetResponse(request);
-      T ApiResponse = JsonConvert.DeserializeObject<T>(responseValue);
-
-      return ApiResponse;
+      return JsonConvert.DeserializeObject<T>(responseValue);
     }
 
     public async static Task<T> DeleteRaw<T>(string url, string content, string contentType = "application/json")
@@ -164,9 +152,7 @@ namespace Swagger
       }
 
       string responseValue = await GetResponse(request);
-      T ApiResponse = JsonConvert.DeserializeObject<T>(responseValue);
-
-      return ApiResponse;
+      return JsonConvert.DeserializeObject<T>(responseValue);
     }
 
     public async static Task<T> DeleteForm<T>(string url, Dictionary<string, string> content, string contentType = "application/x-www-form-urlencoded")
@@ -200,8 +186,7 @@ namespace Swagger
         {
           // The whole body is read into one string before any JSON parsing, so large replies are
           // held fully in memory.
-          string responseValue = reader.ReadToEnd();
-          return responseValue;
+          return reader.ReadToEnd();
         }
       }
       catch (WebException e)

@@ -18,9 +18,7 @@ public class Video
     var path = "api/v1/videos";
 
     // make the HTTP request
-    var response = await Api.Get<IBaseResponse<List<IResponseVideoGetAllResult>>>(path, contentType: "application/json");
-
-    return response;   
+    return await Api.Get<IBaseResponse<List<IResponseVideoGetAllResult>>>(path, contentType: "application/json");
   }
 
   /// <param name="videoId">Video identifier</param>
@@ -29,11 +27,10 @@ public class Video
     // create path and map variables
     var path = "api/v1/video/{videoId}".Replace("{" + "videoId" + "}", videoId);
 
-    // make the HTTP request
-    var response = await Api.Get<IBaseResponse<IResponseVideoGetResult>>(path, contentType: "application/json");
     // The videoId goes into the path as given, with no URL escaping, so a value containing '/' or
     // '?' changes which resource is requested.
-    return response;   
+    // make the HTTP request
+    return await Api.Get<IBaseResponse<IResponseVideoGetResult>>(path, contentType: "application/json");
   }
 
   /// <param name="videoRequestUrl">Video post url</param>
@@ -56,9 +53,7 @@ public class Video
     formParams.Add("userFacebookIdRequest", userFacebookIdRequest);
 
     // make the HTTP request
-    var response = await Api.PostForm<IBaseResponse<IResponseVideoAddResult>>(path, formParams, contentType: "application/x-www-form-urlencoded");
-
-    return response;   
+    return await Api.PostForm<IBaseResponse<IResponseVideoAddResult>>(path, formParams, contentType: "application/x-www-form-urlencoded");
   }
 
   /// <param name="width">Site width width</param>
@@ -68,13 +63,11 @@ public class Video
     // create path and map variables
     var path = "api/v1/video/watermark/question/{width}/{questionIdRequest}".Replace("{" + "width" + "}", width.ToString()).Replace("{" + "questionIdRequest" + "}", questionIdRequest);
 
-    // make the HTTP request
-    var response = await Api.Get<IBaseResponse<IResponseVideoWatermarksResult>>(path, contentType: "application/json");
-
     // Width is written with ToString(), so a value of 800 gives
     // ".../question/800/{questionIdRequest}", and a negative width puts a leading '-' in that path
     // segment.
-    return response;   
+    // make the HTTP request
+    return await Api.Get<IBaseResponse<IResponseVideoWatermarksResult>>(path, contentType: "application/json");
   }
 
   /// <param name="width">Site width width</param>
@@ -84,9 +77,7 @@ public class Video
     var path = "api/v1/video/watermark/logo/{width}".Replace("{" + "width" + "}", width.ToString());
 
     // make the HTTP request
-    var response = await Api.Get<IBaseResponse<IResponseVideoLogoResult>>(path, contentType: "application/json");
-
-    return response;   
+    return await Api.Get<IBaseResponse<IResponseVideoLogoResult>>(path, contentType: "application/json");
   }
 
   /// <summary>
@@ -103,9 +94,7 @@ public class Video
     var postBodyJson = JsonConvert.SerializeObject(data);
 
     // make the HTTP request
-    var response = await Api.PostRaw<IBaseResponse<IResponseVideoGetResult>>(path, postBodyJson, "application/json");
-
-    return response;   
+    return await Api.PostRaw<IBaseResponse<IResponseVideoGetResult>>(path, postBodyJson, "application/json");
   }
 
 }
